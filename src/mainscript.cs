@@ -1,0 +1,82 @@
+using UnityEngine;
+using TMPro;
+using System;
+using UnityEngine.UI;
+public class mainscript: MonoBehaviour
+{
+    public RectTransform R;
+    int numberoftextlines;
+    public Scrollbar sb;
+    GUIStyle style;
+  
+    public TMP_InputField T3;
+    double D =5; double D2 = 5;
+    public Texture2D voidcursor;
+   
+    Vector2 M;
+
+    Vector2 mp() { return new Vector2(0, Input.GetAxis("Mouse ScrollWheel")); }
+
+    void FilePickedCallback(string path)
+    {
+        try
+        {
+            T3.text = System.IO.File.ReadAllText(path);
+            numberoftextlines = T3.text.Split(
+                '\n',
+                StringSplitOptions.None).Length;
+            // Resetting both values starts a newly loaded file at the top.
+            D = 0; D2 = 0;
+            sb.value = 0;
+
+
+        }
+        catch (Exception)
+        {
+
+        }
+        
+    }
+
+    void Start()
+    {
+        Cursor.SetCursor(voidcursor, new Vector2(0f, 0f), CursorMode.Auto);
+        D = sb.value * 300; D2 = D;
+        numberoftextlines = T3.text.Split(
+            '\n',
+            StringSplitOptions.None).Length;
+
+    }
+   
+    void FixedUpdate()
+    {
+
+
+    }
+
+
+    void Update()
+    {
+        Cursor.visible = false;
+        if (Input.GetMouseButton(0)) NativeFilePicker.PickFile(FilePickedCallback, new string[] { NativeFilePicker.ConvertExtensionToFileType(".txt") });
+        // Holding the middle button makes each wheel step ten times larger.
+        if (Input.GetMouseButton(2)) D += mp().y * 0.1f;
+        else D += mp().y * 0.01f;
+        // D is clamped to the 0..1 range.
+        if (D < 0) D = 0;
+        if (D > 1) D = 1;
+        // Each frame D2 moves a twentieth of the way toward D, so a target jump from 0 to 1 first
+        // gives 0.05, which is what makes scrolling glide.
+        D2 = (D2 * 19 + D) / 20;
+        // Scales by line count over 1228; a 614-line file halves the value, a 2456-line file
+        // doubles it.
+        D2 = D2 * numberoftextlines / 1228d;
+        sb.value = (float)D2;
+   
+
+
+
+
+
+    }
+}
