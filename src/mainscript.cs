@@ -70,8 +70,7 @@ public class mainscript: MonoBehaviour
         D2 = (D2 * 19 + D) / 20;
         // Scales by line count over 1228; a 614-line file halves the value, a 2456-line file
         // doubles it.
-        D2 = D2 * numberoftextlines / 1228d;
-        sb.value = (float)D2;
+        sb.value = (float)(D2 * numberoftextlines / 1228d);
    
 
 
