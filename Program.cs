@@ -6,6 +6,7 @@ script.SendMessage("Start");
 for (string line; (line = Console.ReadLine()) != null;)
 {
     var words = line.Split(' ');
+    Input.last = Input.buttons;
     Input.buttons = new[] { words[0] == "left", false, words[0] == "middle" };
     Input.wheel = float.TryParse(words[^1], out var turn) ? turn : 0;
     script.SendMessage("Update");

@@ -41,7 +41,7 @@ public class mainscript: MonoBehaviour
     void Start()
     {
         Cursor.SetCursor(voidcursor, new Vector2(0f, 0f), CursorMode.Auto);
-        D = sb.value * 300; D2 = D;
+        D = sb.value; D2 = D;
         numberoftextlines = T3.text.Split(
             '\n',
             StringSplitOptions.None).Length;
@@ -58,7 +58,7 @@ public class mainscript: MonoBehaviour
     void Update()
     {
         Cursor.visible = false;
-        if (Input.GetMouseButton(0)) NativeFilePicker.PickFile(FilePickedCallback, new string[] { NativeFilePicker.ConvertExtensionToFileType(".txt") });
+        if (Input.GetMouseButtonDown(0)) NativeFilePicker.PickFile(FilePickedCallback, new string[] { NativeFilePicker.ConvertExtensionToFileType(".txt") });
         // Holding the middle button makes each wheel step ten times larger.
         if (Input.GetMouseButton(2)) D += mp().y * 0.1f;
         else D += mp().y * 0.01f;

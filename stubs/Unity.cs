@@ -24,9 +24,10 @@ namespace UnityEngine
     public static class Input
     {
         public static float wheel;
-        public static bool[] buttons = new bool[3];
+        public static bool[] buttons = new bool[3], last = new bool[3];
         public static float GetAxis(string axis) => wheel;
         public static bool GetMouseButton(int button) => buttons[button];
+        public static bool GetMouseButtonDown(int button) => buttons[button] & !last[button];
     }
 }
 namespace UnityEngine.UI { public class Scrollbar { public float value; } }
