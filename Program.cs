@@ -1,4 +1,4 @@
-// The engine's part: makes mainscript as a scene would, then runs one frame a line typed on standard input.
+// The engine's part: makes mainscript as a scene would, then runs a frame per line of standard input.
 using System;
 using UnityEngine;
 var script = new mainscript { sb = new UnityEngine.UI.Scrollbar(), T3 = new TMPro.TMP_InputField(), voidcursor = new Texture2D() };

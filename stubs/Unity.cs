@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine, its UI, TextMesh Pro and the NativeFilePicker plug-in: only what src/ uses.
+// Plain stand-in for Unity, its UI, TextMesh Pro and NativeFilePicker: only what src/ uses.
 using System;
 using System.Reflection;
 namespace UnityEngine
