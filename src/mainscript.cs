@@ -10,7 +10,7 @@ public class mainscript: MonoBehaviour
     GUIStyle style;
   
     public TMP_InputField T3;
-    double D =5; double D2 = 5;
+    double target =5; double glide = 5;
     public Texture2D voidcursor;
    
     Vector2 M;
@@ -26,7 +26,7 @@ public class mainscript: MonoBehaviour
                 '\n',
                 StringSplitOptions.None).Length;
             // Resetting both values starts a newly loaded file at the top.
-            D = 0; D2 = 0;
+            target = 0; glide = 0;
             sb.value = 0;
 
 
@@ -41,7 +41,7 @@ public class mainscript: MonoBehaviour
     void Start()
     {
         Cursor.SetCursor(voidcursor, new Vector2(0f, 0f), CursorMode.Auto);
-        D = sb.value; D2 = D;
+        target = sb.value; glide = target;
         numberoftextlines = T3.text.Split(
             '\n',
             StringSplitOptions.None).Length;
@@ -60,17 +60,17 @@ public class mainscript: MonoBehaviour
         Cursor.visible = false;
         if (Input.GetMouseButtonDown(0)) NativeFilePicker.PickFile(FilePickedCallback, new string[] { NativeFilePicker.ConvertExtensionToFileType(".txt") });
         // Holding the middle button makes each wheel step ten times larger.
-        if (Input.GetMouseButton(2)) D += mp().y * 0.1f;
-        else D += mp().y * 0.01f;
-        // D is clamped to the 0..1 range.
-        if (D < 0) D = 0;
-        if (D > 1) D = 1;
-        // Each frame D2 moves a twentieth of the way toward D, so a target jump from 0 to 1 first
+        if (Input.GetMouseButton(2)) target += mp().y * 0.1f;
+        else target += mp().y * 0.01f;
+        // target is clamped to the 0..1 range.
+        if (target < 0) target = 0;
+        if (target > 1) target = 1;
+        // Each frame glide moves a twentieth of the way toward target, so a target jump from 0 to 1 first
         // gives 0.05, which is what makes scrolling glide.
-        D2 = (D2 * 19 + D) / 20;
+        glide = (glide * 19 + target) / 20;
         // Scales by line count over 1228; a 614-line file halves the value, a 2456-line file
         // doubles it.
-        sb.value = (float)(D2 * numberoftextlines / 1228d);
+        sb.value = (float)(glide * numberoftextlines / 1228d);
    
 
 
