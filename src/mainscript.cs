@@ -15,7 +15,7 @@ public class mainscript: MonoBehaviour
    
     Vector2 M;
 
-    Vector2 mp() { return new Vector2(0, Input.GetAxis("Mouse ScrollWheel")); }
+    Vector2 wheel() { return new Vector2(0, Input.GetAxis("Mouse ScrollWheel")); }
 
     void FilePickedCallback(string path)
     {
@@ -60,8 +60,8 @@ public class mainscript: MonoBehaviour
         Cursor.visible = false;
         if (Input.GetMouseButtonDown(0)) NativeFilePicker.PickFile(FilePickedCallback, new string[] { NativeFilePicker.ConvertExtensionToFileType(".txt") });
         // Holding the middle button makes each wheel step ten times larger.
-        if (Input.GetMouseButton(2)) target += mp().y * 0.1f;
-        else target += mp().y * 0.01f;
+        if (Input.GetMouseButton(2)) target += wheel().y * 0.1f;
+        else target += wheel().y * 0.01f;
         // target is clamped to the 0..1 range.
         if (target < 0) target = 0;
         if (target > 1) target = 1;
