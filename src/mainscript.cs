@@ -40,7 +40,7 @@ public class mainscript: MonoBehaviour
 
     void Start()
     {
-        Cursor.SetCursor(voidcursor, new Vector2(0f, 0f), CursorMode.Auto);
+        Cursor.SetCursor(voidcursor, Vector2.zero, CursorMode.Auto);
         target = sb.value; glide = target;
         numberoftextlines = T3.text.Split(
             '\n',

@@ -11,11 +11,7 @@ namespace UnityEngine
     public class GUIStyle { }
     public class Texture2D { }
     public enum CursorMode { Auto }
-    public struct Vector2
-    {
-        public float x, y;
-        public Vector2(float x, float y) { this.x = x; this.y = y; }
-    }
+    public record struct Vector2(float x, float y) { public static Vector2 zero; }
     public static class Cursor
     {
         public static bool visible;
